@@ -18,7 +18,7 @@ namespace torrelio
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.baseLabel41.TextKind = (jp.co.talretia.oblevio.torrelio.control.ControlUtil.TextKinds)15;
+            this.baseLabel41.TextKind = (ControlUtil.TextKinds)15;
             this.baseLabel41.Value = "納　　　期";
             this.nonyu_ymd.AlignManualMode = false;
             this.nonyu_ymd.AlwaysValidateMode = false;
@@ -59,7 +59,7 @@ namespace torrelio
             this.nonyu_ymd.StaticMode = false;
             this.nonyu_ymd.TabIndex = 10394;
             this.nonyu_ymd.TabStop = false;
-            this.nonyu_ymd.TextKind = jp.co.talretia.oblevio.torrelio.control.ControlUtil.TextKinds.DATE;
+            this.nonyu_ymd.TextKind = ControlUtil.TextKinds.DATE;
             this.nonyu_ymd.ToUpper = false;
             this.nonyu_ymd.Value = "";
             // 
@@ -76,7 +76,7 @@ namespace torrelio
             this.baseLabel40.Size = new System.Drawing.Size(71, 15);
             this.baseLabel40.TabIndex = 10393;
             this.baseLabel40.Text = "固有名称";
-            this.baseLabel40.TextKind = jp.co.talretia.oblevio.torrelio.control.ControlUtil.TextKinds.ALL;
+            this.baseLabel40.TextKind = ControlUtil.TextKinds.ALL;
             this.baseLabel40.Value = "固有名称";
             // 
             // koyu_nm
@@ -121,7 +121,7 @@ namespace torrelio
             this.koyu_nm.StaticMode = false;
             this.koyu_nm.TabIndex = 10392;
             this.koyu_nm.TabStop = false;
-            this.koyu_nm.TextKind = jp.co.talretia.oblevio.torrelio.control.ControlUtil.TextKinds.FREE;
+            this.koyu_nm.TextKind = ControlUtil.TextKinds.FREE;
             this.koyu_nm.ToUpper = false;
             this.koyu_nm.Value = "";
             // 
@@ -234,7 +234,7 @@ namespace torrelio
             this.res_kousu_kei.TabStop = false;
             this.res_kousu_kei.Text = "9999.99";
             this.res_kousu_kei.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.res_kousu_kei.TextKind = jp.co.talretia.oblevio.torrelio.control.ControlUtil.TextKinds.QUANTITY;
+            this.res_kousu_kei.TextKind = ControlUtil.TextKinds.QUANTITY;
             this.res_kousu_kei.ToUpper = false;
             this.res_kousu_kei.Value = "9999.99";
             // 
@@ -336,7 +336,7 @@ namespace torrelio
             this.lbl_listCount.TabIndex = 10349;
             this.lbl_listCount.Text = "0";
             this.lbl_listCount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lbl_listCount.TextKind = jp.co.talretia.oblevio.torrelio.control.ControlUtil.TextKinds.ALL;
+            this.lbl_listCount.TextKind = ControlUtil.TextKinds.ALL;
             this.lbl_listCount.Value = "0";
             // 
             // baseLabel13
@@ -353,7 +353,7 @@ namespace torrelio
             this.baseLabel13.TabIndex = 10350;
             this.baseLabel13.Text = "件";
             this.baseLabel13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.baseLabel13.TextKind = jp.co.talretia.oblevio.torrelio.control.ControlUtil.TextKinds.ALL;
+            this.baseLabel13.TextKind = ControlUtil.TextKinds.ALL;
             this.baseLabel13.Value = "件";
             // 
             // kousu_kei
@@ -399,7 +399,7 @@ namespace torrelio
             this.kousu_kei.TabStop = false;
             this.kousu_kei.Text = "9999.99";
             this.kousu_kei.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.kousu_kei.TextKind = jp.co.talretia.oblevio.torrelio.control.ControlUtil.TextKinds.QUANTITY;
+            this.kousu_kei.TextKind = ControlUtil.TextKinds.QUANTITY;
             this.kousu_kei.ToUpper = false;
             this.kousu_kei.Value = "9999.99";
             // 
@@ -416,7 +416,7 @@ namespace torrelio
             this.baseLabel26.Size = new System.Drawing.Size(71, 15);
             this.baseLabel26.TabIndex = 10388;
             this.baseLabel26.Text = "合計工数";
-            this.baseLabel26.TextKind = jp.co.talretia.oblevio.torrelio.control.ControlUtil.TextKinds.ALL;
+            this.baseLabel26.TextKind = ControlUtil.TextKinds.ALL;
             this.baseLabel26.Value = "合計工数";
             // 
             // tab_fileView0

@@ -5,8 +5,6 @@ using System.IO.Compression;
 using System.Security;
 using System.Windows.Forms;
 using ControlUtil;
-using MakiExpress;
-using jp.co.jmcs.zrpLib;
 
 namespace torrelio {
     /// <summary>

@@ -1,8 +1,4 @@
 using System.Windows.Forms;
-using hmslib.clsComm;
-using hmslib.clsNet;
-using hmslib.clsText;
-using hmslib.clsWin;
 using torrelio.dataAccess;
 
 namespace torrelio {
@@ -12,84 +8,84 @@ namespace torrelio {
 		/// so only this class can reach it.
 		/// </summary>
 		private System.Windows.Forms.SplitContainer splitContainer1;
-		private hmslib.clsWin.BaseTextBox sekkei_yotei_end_ymd;
-		private hmslib.clsWin.BaseLabel baseLabel1;
-		private hmslib.clsWin.CalendarButton calendarButton1;
-		private hmslib.clsWin.BaseTextBox hacyu_irai_ymd;
-		private hmslib.clsWin.CalendarButton calendarButton2;
-		private hmslib.clsWin.BaseLabel lbl_slistCount;
-		private hmslib.clsWin.BaseLabel baseLabel16;
-		private hmslib.clsWin.BaseGrid grdList_s;
+		private BaseTextBox sekkei_yotei_end_ymd;
+		private BaseLabel baseLabel1;
+		private CalendarButton calendarButton1;
+		private BaseTextBox hacyu_irai_ymd;
+		private CalendarButton calendarButton2;
+		private BaseLabel lbl_slistCount;
+		private BaseLabel baseLabel16;
+		private BaseGrid grdList_s;
 		/// <summary>
 		/// Both grids above show their rows through two text columns each.
 		/// </summary>
 		private System.Windows.Forms.DataGridViewTextBoxColumn ddoutou_kbn;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dkbn_naiyo;
-		private hmslib.clsWin.BaseLabel baseLabel3;
-		private hmslib.clsWin.BaseGrid grdList;
+		private BaseLabel baseLabel3;
+		private BaseGrid grdList;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
-		private hmslib.clsWin.MultilineText sekkei_biko;
-		private hmslib.clsWin.BaseLabel baseLabel8;
-		private hmslib.clsWin.BaseButton btnF02;
-		private hmslib.clsWin.BaseTextBox shiji_no;
-		private hmslib.clsWin.BaseLabel baseLabel19;
+		private MultilineText sekkei_biko;
+		private BaseLabel baseLabel8;
+		private BaseButton btnF02;
+		private BaseTextBox shiji_no;
+		private BaseLabel baseLabel19;
 		private System.Windows.Forms.Button button12;
-		private hmslib.clsWin.BaseTextBox input_ymd;
-		private hmslib.clsWin.CalendarButton calendarButton3;
-		private hmslib.clsWin.BaseLabel baseLabel7;
-		private hmslib.clsWin.BaseTextBox syori_ymd;
-		private hmslib.clsWin.CalendarButton calendarButton4;
-		private hmslib.clsWin.BaseTextBox jucyu_no;
-		private hmslib.clsWin.BaseLabel baseLabel11;
-		private hmslib.clsWin.BaseTextBox jucyu_row_no;
-		private hmslib.clsWin.BaseLabel lbl_listCount;
-		private hmslib.clsWin.BaseLabel baseLabel13;
-		private hmslib.clsWin.BaseTextBox suryo;
-		private hmslib.clsWin.BaseLabel baseLabel2;
-		private hmslib.clsWin.BaseCheckBox hacyu_irai_flg;
-		private hmslib.clsWin.BaseCheckBox sekkei_flg;
-		private hmslib.clsWin.BaseTextBox sekkei_kousu;
-		private hmslib.clsWin.BaseLabel baseLabel9;
-		private hmslib.clsWin.BaseTextBox meas_weight;
-		private hmslib.clsWin.BaseLabel baseLabel10;
-		private hmslib.clsWin.BaseCheckBox syukka_flg;
-		private hmslib.clsWin.BaseCheckBox kikaku_kensa_flg;
-		private hmslib.clsWin.BaseCheckBox sekkei_kensa_flg;
-		private hmslib.clsWin.BaseCheckBox eigyou_kensa_flg;
-		private hmslib.clsWin.BaseCheckBox koutei_end_flg;
-		private hmslib.clsWin.BaseLabel baseLabel14;
-		private hmslib.clsWin.MultilineText eigyou_biko;
-		private hmslib.clsWin.BaseLabel baseLabel18;
-		private hmslib.clsWin.BaseTextBox syotei_ymd;
-		private hmslib.clsWin.BaseTextBox tanka;
-		private hmslib.clsWin.BaseLabel baseLabel25;
-		private hmslib.clsWin.BaseTextBox jucyu_su;
-		private hmslib.clsWin.BaseLabel baseLabel24;
-		private hmslib.clsWin.BaseTextBox size_h;
-		private hmslib.clsWin.BaseLabel baseLabel23;
-		private hmslib.clsWin.BaseTextBox size_w;
-		private hmslib.clsWin.BaseLabel baseLabel22;
-		private hmslib.clsWin.BaseTextBox size_l;
-		private hmslib.clsWin.BaseLabel baseLabel21;
-		private hmslib.clsWin.BaseLabel baseLabel20;
-		private hmslib.clsWin.BaseTextBox hin_nm;
-		private hmslib.clsWin.BaseLabel baseLabel27;
-		private hmslib.clsWin.BaseTextBox tok_nm;
-		private hmslib.clsWin.BaseTextBox kingaku;
-		private hmslib.clsWin.BaseLabel baseLabel28;
-		private hmslib.clsWin.BaseTextBox kousu_kei;
-		private hmslib.clsWin.BaseLabel baseLabel26;
-		private hmslib.clsWin.BaseTextBox kingaku_kei;
-		private hmslib.clsWin.BaseLabel baseLabel29;
+		private BaseTextBox input_ymd;
+		private CalendarButton calendarButton3;
+		private BaseLabel baseLabel7;
+		private BaseTextBox syori_ymd;
+		private CalendarButton calendarButton4;
+		private BaseTextBox jucyu_no;
+		private BaseLabel baseLabel11;
+		private BaseTextBox jucyu_row_no;
+		private BaseLabel lbl_listCount;
+		private BaseLabel baseLabel13;
+		private BaseTextBox suryo;
+		private BaseLabel baseLabel2;
+		private BaseCheckBox hacyu_irai_flg;
+		private BaseCheckBox sekkei_flg;
+		private BaseTextBox sekkei_kousu;
+		private BaseLabel baseLabel9;
+		private BaseTextBox meas_weight;
+		private BaseLabel baseLabel10;
+		private BaseCheckBox syukka_flg;
+		private BaseCheckBox kikaku_kensa_flg;
+		private BaseCheckBox sekkei_kensa_flg;
+		private BaseCheckBox eigyou_kensa_flg;
+		private BaseCheckBox koutei_end_flg;
+		private BaseLabel baseLabel14;
+		private MultilineText eigyou_biko;
+		private BaseLabel baseLabel18;
+		private BaseTextBox syotei_ymd;
+		private BaseTextBox tanka;
+		private BaseLabel baseLabel25;
+		private BaseTextBox jucyu_su;
+		private BaseLabel baseLabel24;
+		private BaseTextBox size_h;
+		private BaseLabel baseLabel23;
+		private BaseTextBox size_w;
+		private BaseLabel baseLabel22;
+		private BaseTextBox size_l;
+		private BaseLabel baseLabel21;
+		private BaseLabel baseLabel20;
+		private BaseTextBox hin_nm;
+		private BaseLabel baseLabel27;
+		private BaseTextBox tok_nm;
+		private BaseTextBox kingaku;
+		private BaseLabel baseLabel28;
+		private BaseTextBox kousu_kei;
+		private BaseLabel baseLabel26;
+		private BaseTextBox kingaku_kei;
+		private BaseLabel baseLabel29;
 		/// <summary>
 		/// These buttons are protected rather than private, so classes derived from this form can
 		/// reach them directly.
 		/// </summary>
-		protected hmslib.clsWin.BaseButton btnSF06;
-		protected hmslib.clsWin.BaseButton btnSF05;
-		private hmslib.clsWin.BaseTextBox meisai_biko;
-		private hmslib.clsWin.BaseLabel meisai_biko_label;
+		protected BaseButton btnSF06;
+		protected BaseButton btnSF05;
+		private BaseTextBox meisai_biko;
+		private BaseLabel meisai_biko_label;
 		private System.Windows.Forms.TabControl tab_head;
 		private System.Windows.Forms.TabPage tabPage1;
 		/// <summary>
@@ -98,73 +94,73 @@ namespace torrelio {
 		/// or renaming one.
 		/// </summary>
 		private System.Windows.Forms.TabPage tab_fileView0;
-		private hmslib.clsWin.BaseGrid grdList_f;
+		private BaseGrid grdList_f;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
-		private hmslib.clsWin.BaseButton btnFileView0;
+		private BaseButton btnFileView0;
 		private System.Windows.Forms.TabPage tab_fileView1;
 		private System.Windows.Forms.TabPage tab_fileView2;
 		private System.Windows.Forms.TabPage tab_fileView3;
-		private hmslib.clsWin.BaseButton btnSelFile0;
-		private hmslib.clsWin.BaseButton btnSelFolder0;
-		private hmslib.clsWin.BaseButton btnSelFolder1;
-		private hmslib.clsWin.BaseButton btnSelFile1;
-		private hmslib.clsWin.BaseButton btnFileView1;
-		private hmslib.clsWin.BaseGrid grdList_f2;
+		private BaseButton btnSelFile0;
+		private BaseButton btnSelFolder0;
+		private BaseButton btnSelFolder1;
+		private BaseButton btnSelFile1;
+		private BaseButton btnFileView1;
+		private BaseGrid grdList_f2;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn5;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn6;
-		private hmslib.clsWin.BaseButton btnSelFolder2;
-		private hmslib.clsWin.BaseButton btnSelFile2;
-		private hmslib.clsWin.BaseButton btnFileView2;
-		private hmslib.clsWin.BaseGrid grdList_f3;
+		private BaseButton btnSelFolder2;
+		private BaseButton btnSelFile2;
+		private BaseButton btnFileView2;
+		private BaseGrid grdList_f3;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn7;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn8;
-		private hmslib.clsWin.BaseButton btnSelFolder3;
-		private hmslib.clsWin.BaseButton btnSelFile3;
-		private hmslib.clsWin.BaseLabel baseLabel39;
-		private hmslib.clsWin.BaseButton btnFileView3;
-		private hmslib.clsWin.BaseGrid grdList_f4;
+		private BaseButton btnSelFolder3;
+		private BaseButton btnSelFile3;
+		private BaseLabel baseLabel39;
+		private BaseButton btnFileView3;
+		private BaseGrid grdList_f4;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn9;
 		private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn10;
-		private hmslib.clsWin.BaseTextBox res_kousu_kei;
-		private hmslib.clsWin.BaseTextBox koyu_nm;
-		private hmslib.clsWin.BaseLabel baseLabel40;
-		private hmslib.clsWin.BaseLabel baseLabel41;
-		private hmslib.clsWin.BaseTextBox nonyu_ymd;
-		private hmslib.clsWin.BaseTextBox file_name;
+		private BaseTextBox res_kousu_kei;
+		private BaseTextBox koyu_nm;
+		private BaseLabel baseLabel40;
+		private BaseLabel baseLabel41;
+		private BaseTextBox nonyu_ymd;
+		private BaseTextBox file_name;
 		/// <summary>
 		/// This button is protected, like the ones above, so derived forms can reach it.
 		/// </summary>
-		protected hmslib.clsWin.BaseButton btnF04;
+		protected BaseButton btnF04;
 		private BaseCheckBox manual_flg;
 		/// <summary>
 		/// This checkbox is internal, so other code in the same assembly can read or set it without
 		/// going through the form.
 		/// </summary>
-		internal hmslib.clsWin.BaseCheckBox time_disp;
+		internal BaseCheckBox time_disp;
 		/// <summary>
 		/// Only the first three file tabs get a create-folder button, and there is no button with
 		/// suffix 3.
 		/// </summary>
-		private hmslib.clsWin.BaseButton btnCreateFolder0;
-		private hmslib.clsWin.BaseButton btnCreateFolder1;
-		private hmslib.clsWin.BaseButton btnCreateFolder2;
-		private hmslib.clsWin.BaseCheckBox qc_flg;
+		private BaseButton btnCreateFolder0;
+		private BaseButton btnCreateFolder1;
+		private BaseButton btnCreateFolder2;
+		private BaseCheckBox qc_flg;
 		/// <summary>
 		/// The staff assignment fields are combo boxes, while the inspection and shipping flags are
 		/// separate checkboxes. A flag and its staff code can therefore be set independently.
 		/// </summary>
-		private hmslib.clsWin.BaseComboBox qc_tan_cd;
-		private hmslib.clsWin.BaseComboBox syukka_tan_cd;
-		private hmslib.clsWin.BaseComboBox sekkei_tan_cd;
-		private hmslib.clsWin.BaseComboBox eigyou_tan_cd;
-		private hmslib.clsWin.BaseComboBox kikaku_tan_cd;
-		private hmslib.clsWin.BaseComboBox seizou_tan_cd;
+		private BaseComboBox qc_tan_cd;
+		private BaseComboBox syukka_tan_cd;
+		private BaseComboBox sekkei_tan_cd;
+		private BaseComboBox eigyou_tan_cd;
+		private BaseComboBox kikaku_tan_cd;
+		private BaseComboBox seizou_tan_cd;
 		private System.Windows.Forms.TabPage tabPage3;
-		private hmslib.clsWin.MultilineText biko2;
-		private hmslib.clsWin.BaseLabel baseLabel4;
-		private hmslib.clsWin.MultilineText biko1;
-		private hmslib.clsWin.BaseLabel biko1_label;
+		private MultilineText biko2;
+		private BaseLabel baseLabel4;
+		private MultilineText biko1;
+		private BaseLabel biko1_label;
 		private BaseTextBox sunpo_kbn_nm;
 		private BaseTextBox sunpo_kbn;
 		private BaseLabel baseLabel30;

@@ -392,9 +392,14 @@ namespace torrelio
 					e.errorFlg = true;
 					MessageUtil.showMessage("HMSVCOMN_14");
 				}
+				if (e.errorFlg) {
+					return;
+				}
 				break;
+			default:
+				return;
 			}
-			// When padding changed the value, the padded text is written back. The check is
+			// When padding changed a time, the padded text is written back. The check is
 			// flagged as an error, so the cell takes the new value.
 			if (!val.Equals(this.getNullString(e.CheckedValue))) {
 				e.errorFlg = true;
