@@ -26,8 +26,7 @@ namespace torrelio
 			this.mode_disp = new Label();
 			this.mode_disp.Name = "mode_disp";
 			this.mode_disp.AutoSize = true;
-			this.mode_disp.Location = new Point(1100, 8);
-			this.mode_disp.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			this.mode_disp.Location = new Point(5, 8);
 			this.Controls.Add(this.btnCopy);
 			this.Controls.Add(this.btnCreate);
 			this.Controls.Add(this.btnUpdate);

@@ -1,0 +1,6 @@
+-- ファイル (file_kind 1)
+SELECT seq_no, file_name
+FROM shiji_file
+WHERE shiji_no = @shiji_no
+AND file_kind = CAST(@file_kind1 AS integer)
+ORDER BY seq_no

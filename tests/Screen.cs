@@ -1,0 +1,148 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Npgsql;
+
+namespace torrelio.Tests
+{
+	/// <summary>
+	/// Opens a screen the way Program does, over a freshly loaded database, and answers its dialogs as a person
+	/// would: a WinForms timer clicks the named button of each dialog that opens, in order. A dialog nobody
+	/// expected is closed and its title (the message id) recorded in Unexpected.
+	/// </summary>
+	static class Screen
+	{
+		public static readonly List<string> Unexpected = new List<string>();
+		public static readonly List<string> Shown = new List<string>();
+		private static readonly Queue<string> answers = new Queue<string>();
+		private static Timer timer;
+		private static Form answered;
+		private static int waited;
+
+		public static string Root {
+			get {
+				string dir = Path.GetDirectoryName(typeof(Screen).Assembly.Location);
+				while (!File.Exists(Path.Combine(dir, "db/schema.sql"))) {
+					dir = Path.GetDirectoryName(dir);
+				}
+				return dir;
+			}
+		}
+
+		public static void ResetDatabase() {
+			Exec(File.ReadAllText(Path.Combine(Root, "db/schema.sql")) + File.ReadAllText(Path.Combine(Root, "db/data.sql")));
+		}
+
+		public static void Exec(string sql) {
+			using (NpgsqlConnection conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=torrelio;Username=torrelio;Password=torrelio")) {
+				conn.Open();
+				using (NpgsqlCommand cmd = new NpgsqlCommand(sql, conn)) {
+					cmd.ExecuteNonQuery();
+				}
+			}
+		}
+
+		public static object Scalar(string sql) {
+			using (NpgsqlConnection conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=torrelio;Username=torrelio;Password=torrelio")) {
+				conn.Open();
+				using (NpgsqlCommand cmd = new NpgsqlCommand(sql, conn)) {
+					return cmd.ExecuteScalar();
+				}
+			}
+		}
+
+		/// <summary>
+		/// torrelio.exe FormId key=value ...
+		/// </summary>
+		public static BaseForm Open(string formId, params string[] pairs) {
+			BaseSimpleLogic.setSessionGlobalString("login_id", "T001");
+			BaseSimpleLogic.setSessionGlobalString("s_id", "S-TEST");
+			Hashtable values = new Hashtable();
+			foreach (string pair in pairs) {
+				values[pair.Substring(0, pair.IndexOf('='))] = pair.Substring(pair.IndexOf('=') + 1);
+			}
+			BaseForm form = (BaseForm)AssemblyUtil.createInstance(formId);
+			form.initValues = values;
+			startTimer();
+			form.Show();
+			Application.DoEvents();
+			return form;
+		}
+
+		/// <summary>
+		/// Queues the buttons (by Name or Text) to click on the next dialogs, in order.
+		/// </summary>
+		public static void Answer(params string[] buttons) {
+			foreach (string button in buttons) {
+				answers.Enqueue(button);
+			}
+		}
+
+		private static void startTimer() {
+			Unexpected.Clear();
+			Shown.Clear();
+			answers.Clear();
+			if (timer != null) {
+				return;
+			}
+			timer = new Timer();
+			timer.Interval = 100;
+			timer.Tick += (s, e) => {
+				Form dialog = null;
+				foreach (Form f in Application.OpenForms) {
+					if (f.Modal && f.Visible && f != answered) {
+						dialog = f;
+					}
+				}
+				if (dialog == null) {
+					waited = 0;
+					return;
+				}
+				if (answers.Count > 0) {
+					Button button = findButton(dialog, answers.Peek());
+					if (button != null) {
+						answers.Dequeue();
+						answered = dialog;
+						Shown.Add(dialog.Text);
+						button.PerformClick();
+					}
+				} else if (++waited > 30) {
+					answered = dialog;
+					Unexpected.Add(dialog.Text);
+					dialog.Close();
+				}
+			};
+			timer.Start();
+		}
+
+		private static Button findButton(Control parent, string nameOrText) {
+			foreach (Control c in parent.Controls) {
+				Button b = c as Button;
+				if (b != null && b.Visible && (b.Name == nameOrText || b.Text == nameOrText)) {
+					return b;
+				}
+				Button found = findButton(c, nameOrText);
+				if (found != null) {
+					return found;
+				}
+			}
+			return null;
+		}
+
+		public static T Get<T>(BaseForm form, string name) where T : Control {
+			return (T)form.getControl(name);
+		}
+
+		public static BASV3110Logic Logic(BaseForm form) {
+			return (BASV3110Logic)typeof(BaseForm).GetField("logic", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		public static void Click(BaseForm form, string buttonName) {
+			Get<Button>(form, buttonName).PerformClick();
+			Application.DoEvents();
+		}
+	}
+}
