@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -36,8 +37,16 @@ namespace torrelio.Tests
 			Exec(File.ReadAllText(Path.Combine(Root, "db/schema.sql")) + File.ReadAllText(Path.Combine(Root, "db/data.sql")));
 		}
 
+		/// <summary>
+		/// The program's connection string, from this test assembly's config.
+		/// </summary>
+		private static string connectionString() {
+			ClientSettingsSection section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/torrelio.Properties.Settings");
+			return section.Settings.Get("ConnectionString").Value.ValueXml.InnerText;
+		}
+
 		public static void Exec(string sql) {
-			using (NpgsqlConnection conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=torrelio;Username=torrelio;Password=torrelio")) {
+			using (NpgsqlConnection conn = new NpgsqlConnection(connectionString())) {
 				conn.Open();
 				using (NpgsqlCommand cmd = new NpgsqlCommand(sql, conn)) {
 					cmd.ExecuteNonQuery();
@@ -46,7 +55,7 @@ namespace torrelio.Tests
 		}
 
 		public static object Scalar(string sql) {
-			using (NpgsqlConnection conn = new NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=torrelio;Username=torrelio;Password=torrelio")) {
+			using (NpgsqlConnection conn = new NpgsqlConnection(connectionString())) {
 				conn.Open();
 				using (NpgsqlCommand cmd = new NpgsqlCommand(sql, conn)) {
 					return cmd.ExecuteScalar();
