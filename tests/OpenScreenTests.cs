@@ -57,5 +57,88 @@ namespace torrelio.Tests
 			this.form = Screen.Open("BASV3111", "jucyu_no=J0001", "jucyu_row_no=1");
 			Assert.Equal("100", field("suryo"));
 		}
+		[Fact]
+		public void HiddenSizeAndColourColumnsWidenTheProductName() {
+			Screen.Exec("update code set name = '0' where kbn = '99' and code in ('hin-lwh', 'uri-color')");
+			this.form = Screen.Open("BASV3110");
+			foreach (string gridId in new[] { "grdList_s", "grdList_s2" }) {
+				BaseGrid grid = Screen.Get<BaseGrid>(this.form, gridId);
+				foreach (string colId in new[] { "size_l", "size_w", "size_h", "size_free", "color_cd", "color_nm" }) {
+					Assert.False(grid.Columns[colId].Visible, gridId + "." + colId);
+				}
+				Assert.Equal(160 + 180 + 70, grid.Columns["hin_nm"].Width);
+			}
+			Assert.False(Screen.Get<Control>(this.form, "size_l").Visible);
+			Assert.False(Screen.Get<Control>(this.form, "color_nm").Visible);
+		}
+
+		[Fact]
+		public void SettingsRemoveTheFileTabsAndTheShippingTab() {
+			Screen.Exec("update code set koumoku3 = '1', koumoku5 = '1' where kbn = '99' and code = 'seisan-ju'");
+			this.form = Screen.Open("BASV3110");
+			Assert.Null(this.form.getControl("tab_fileView0"));
+			Assert.Null(this.form.getControl("tab_fileView3"));
+			Assert.Equal(2, Screen.Get<TabControl>(this.form, "tab_head").TabPages.Count);
+			Assert.Null(this.form.getControl("tab_s2"));
+		}
+
+		[Fact]
+		public void GroupsFieldsAndTitlesFollowTheirFlags() {
+			Screen.Exec("update code set koumoku2 = '1' where kbn = '99' and code = 'seisan-ju';"
+				+ "update code set name = '1' where kbn = '99' and code in ('sei-nv-mw', 'ncpz-v3110');"
+				+ "update code set name = '0' where kbn = '99' and code in ('uri-sohin', 'uri-koyu');"
+				+ "update code set name = '内容' where kbn = '99' and code = 'uri-hsk5'");
+			this.form = Screen.Open("BASV3110");
+			Assert.False(Screen.Get<Control>(this.form, "sekkei_flg").Visible);
+			Assert.False(Screen.Get<Control>(this.form, "meas_weight").Visible);
+			Assert.False(Screen.Get<Control>(this.form, "btnCopyZairyo").Visible);
+			Assert.False(Screen.Get<Control>(this.form, "koyu_nm").Visible);
+			Assert.False(Screen.Get<Control>(this.form, "btnF04").Visible);
+			Assert.True(Screen.Get<Control>(this.form, "mock_flg").Visible);
+			Assert.Equal("内容", field("hosoku5_label"));
+			Assert.Equal("仕様追記", field("hosoku3_label"));
+		}
+
+		[Fact]
+		public void TimeDisplaySwitchesTheProcessColumns() {
+			this.form = Screen.Open("BASV3110");
+			BaseGrid grid = Screen.Get<BaseGrid>(this.form, "grdList");
+			CheckBox timeDisp = Screen.Get<CheckBox>(this.form, "time_disp");
+			timeDisp.Checked = true;
+			Assert.Equal("工程入力", timeDisp.Text);
+			Assert.True(grid.Columns["end_inp_time"].Visible);
+			Assert.False(grid.Columns["kousu"].Visible);
+			timeDisp.Checked = false;
+			Assert.Equal("実績入力", timeDisp.Text);
+			Assert.False(grid.Columns["stt_inp_ymd"].Visible);
+			Assert.True(grid.Columns["seizou_biko"].Visible);
+		}
+
+		[Fact]
+		public void CheckingAFlagStampsTodayOnlyIntoAnEmptyDate() {
+			this.form = Screen.Open("BASV3110");
+			Screen.Get<CheckBox>(this.form, "sekkei_flg").Checked = true;
+			Assert.Equal(DateTime.Today.ToString("yyyy/MM/dd"), field("sekkei_end_ymd"));
+			Screen.Logic(this.form).setFieldString("spec_ymd", "2024/01/31");
+			Screen.Get<CheckBox>(this.form, "spec_flg").Checked = true;
+			Assert.Equal("2024/01/31", field("spec_ymd"));
+		}
+
+		[Fact]
+		public void CalendarButtonPutsThePickedDateIntoItsField() {
+			this.form = Screen.Open("BASV3110");
+			CalendarButton button = Screen.Get<CalendarButton>(this.form, "calendarButton3");
+			button.LinkControl.Text = "";
+			Screen.Answer("btnOk");
+			button.PerformClick();
+			Assert.Equal(DateTime.Today.ToString("yyyy/MM/dd"), button.LinkControl.Text);
+		}
+
+		[Fact]
+		public void F12ClosesTheScreen() {
+			this.form = Screen.Open("BASV3110");
+			Screen.Key(this.form, Keys.F12);
+			Assert.True(this.form.IsDisposed || !this.form.Visible);
+		}
 	}
 }

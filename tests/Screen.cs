@@ -153,5 +153,13 @@ namespace torrelio.Tests
 			Get<Button>(form, buttonName).PerformClick();
 			Application.DoEvents();
 		}
+		/// <summary>
+		/// Presses a key on the screen as the keyboard does (through the form's key handling).
+		/// </summary>
+		public static void Key(BaseForm form, Keys keyData) {
+			Message msg = Message.Create(form.Handle, 0x100, IntPtr.Zero, IntPtr.Zero);
+			typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { msg, keyData });
+			Application.DoEvents();
+		}
 	}
 }
