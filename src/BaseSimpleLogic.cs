@@ -297,8 +297,6 @@ namespace torrelio
 			foreach (Control c in getAllControls(this.form)) {
 				if (c is BaseTextBox) {
 					((BaseTextBox)c).Value = ((BaseTextBox)c).DefaultValue;
-				} else if (c is MultilineText) {
-					((MultilineText)c).Value = ((MultilineText)c).DefaultValue;
 				} else if (c is BaseComboBox) {
 					((BaseComboBox)c).Value = "";
 				} else if (c is BaseCheckBox) {
