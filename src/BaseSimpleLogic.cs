@@ -156,7 +156,7 @@ namespace torrelio
 			};
 		}
 
-		private DataTable selectTable(string scriptId, Hashtable row) {
+		internal DataTable selectTable(string scriptId, Hashtable row) {
 			return this.db.select(getScript(scriptId), paramResolver(row));
 		}
 
