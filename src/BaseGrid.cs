@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
@@ -76,6 +77,7 @@ namespace torrelio
 					column = button;
 				} else if (codeKbn.Length > 0) {
 					DataGridViewComboBoxColumn combo = new DataGridViewComboBoxColumn();
+					combo.CellTemplate = new CodeComboCell();
 					combo.DataSource = codeTable(codeKbn);
 					combo.ValueMember = "code";
 					combo.DisplayMember = "name";
@@ -101,6 +103,32 @@ namespace torrelio
 					this.Columns.Add(flagId, flagId);
 					this.Columns[flagId].Visible = false;
 				}
+			}
+		}
+
+		/// <summary>
+		/// コード列のセルです。値はコード、表示と編集は名称です（Mono の DataGridViewComboBoxCell は DataSource のコードと名称を対応させません）。
+		/// </summary>
+		private class CodeComboCell : DataGridViewComboBoxCell
+		{
+			private object find(string fromCol, object value, string toCol) {
+				DataTable dt = this.OwningColumn == null ? null : ((DataGridViewComboBoxColumn)this.OwningColumn).DataSource as DataTable;
+				foreach (DataRow dr in dt == null ? new DataRow[0] : dt.Select()) {
+					if (BaseSimpleLogic.toText(dr[fromCol]).Equals(BaseSimpleLogic.toText(value))) {
+						return dr[toCol];
+					}
+				}
+				return BaseSimpleLogic.toText(value);
+			}
+			protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context) {
+				return find("code", value, "name");
+			}
+			public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) {
+				return find("name", formattedValue, "code");
+			}
+			public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle) {
+				base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+				((ComboBox)this.DataGridView.EditingControl).SelectedValue = BaseSimpleLogic.toText(GetValue(rowIndex));
 			}
 		}
 
@@ -130,6 +158,10 @@ namespace torrelio
 				}
 				row.Cells[this.RecFlgId].Value = "1";
 				row.Cells[this.ChgFlgId].Value = "";
+			}
+			// 行の追加で編集を始めたセルは値を入れる前の空を持つので、読み込んだ値で編集し直します
+			if (this.IsCurrentCellInEditMode) {
+				this.RefreshEdit();
 			}
 			updateCount();
 		}
