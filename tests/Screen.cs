@@ -67,6 +67,8 @@ namespace torrelio.Tests
 		/// torrelio.exe FormId key=value ...
 		/// </summary>
 		public static BaseForm Open(string formId, params string[] pairs) {
+			// Under Mono the program's Settings read the runner's config, not this one: give them this config's database.
+			((ApplicationSettingsBase)typeof(BaseForm).Assembly.GetType("torrelio.Properties.Settings").GetProperty("Default").GetValue(null))["ConnectionString"] = connectionString();
 			BaseSimpleLogic.setSessionGlobalString("login_id", "T001");
 			BaseSimpleLogic.setSessionGlobalString("s_id", "S-TEST");
 			Hashtable values = new Hashtable();
