@@ -522,7 +522,6 @@ namespace torrelio
             this.dataGridViewTextBoxColumn3,
             this.dataGridViewTextBoxColumn4});
             this.grdList_f.ConfigFormId = "BASV3110";
-            this.grdList_f.CountObject = this.lbl_listCount;
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle3.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -685,7 +684,6 @@ namespace torrelio
             this.dataGridViewTextBoxColumn5,
             this.dataGridViewTextBoxColumn6});
             this.grdList_f2.ConfigFormId = "BASV3110";
-            this.grdList_f2.CountObject = this.lbl_listCount;
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle5.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
@@ -848,7 +846,6 @@ namespace torrelio
             this.dataGridViewTextBoxColumn7,
             this.dataGridViewTextBoxColumn8});
             this.grdList_f3.ConfigFormId = "BASV3110";
-            this.grdList_f3.CountObject = this.lbl_listCount;
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle7.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));

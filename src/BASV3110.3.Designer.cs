@@ -106,7 +106,6 @@ namespace torrelio
             this.dataGridViewTextBoxColumn9,
             this.dataGridViewTextBoxColumn10});
             this.grdList_f4.ConfigFormId = "";
-            this.grdList_f4.CountObject = this.lbl_listCount;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
