@@ -18,10 +18,20 @@ namespace torrelio.Tests
 	{
 		public static readonly List<string> Unexpected = new List<string>();
 		public static readonly List<string> Shown = new List<string>();
-		private static readonly Queue<string> answers = new Queue<string>();
+		private static readonly Queue<string[]> answers = new Queue<string[]>();
 		private static Timer timer;
 		private static Form answered;
 		private static int waited;
+
+		/// <summary>
+		/// Under Mono the program's Settings read the runner's config, not this assembly's: give them this one's values.
+		/// </summary>
+		static Screen() {
+			ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(BaseForm).Assembly.GetType("torrelio.Properties.Settings").GetProperty("Default").GetValue(null);
+			foreach (string name in new[] { "ConnectionString", "LoginId", "ReportFolder" }) {
+				settings[name] = setting(name);
+			}
+		}
 
 		public static string Root {
 			get {
@@ -41,8 +51,12 @@ namespace torrelio.Tests
 		/// The program's connection string, from this test assembly's config.
 		/// </summary>
 		private static string connectionString() {
+			return setting("ConnectionString");
+		}
+
+		private static string setting(string name) {
 			ClientSettingsSection section = (ClientSettingsSection)ConfigurationManager.GetSection("applicationSettings/torrelio.Properties.Settings");
-			return section.Settings.Get("ConnectionString").Value.ValueXml.InnerText;
+			return section.Settings.Get(name).Value.ValueXml.InnerText;
 		}
 
 		public static void Exec(string sql) {
@@ -86,8 +100,22 @@ namespace torrelio.Tests
 		/// </summary>
 		public static void Answer(params string[] buttons) {
 			foreach (string button in buttons) {
-				answers.Enqueue(button);
+				answers.Enqueue(new[] { null, button });
 			}
+		}
+
+		/// <summary>
+		/// Queues text to type into the next dialog's editable box (a file dialog's file name), then its button.
+		/// </summary>
+		public static void AnswerTyping(string text, string button) {
+			answers.Enqueue(new[] { text, button });
+		}
+
+		/// <summary>
+		/// The last dialog answered (it stays readable after it closed).
+		/// </summary>
+		public static Form Answered {
+			get { return answered; }
 		}
 
 		private static void startTimer() {
@@ -111,8 +139,11 @@ namespace torrelio.Tests
 					return;
 				}
 				if (answers.Count > 0) {
-					Button button = findButton(dialog, answers.Peek());
+					Button button = findButton(dialog, answers.Peek()[1]);
 					if (button != null) {
+						if (answers.Peek()[0] != null) {
+							findEditable(dialog).Text = answers.Peek()[0];
+						}
 						answers.Dequeue();
 						answered = dialog;
 						Shown.Add(dialog.Text);
@@ -134,6 +165,19 @@ namespace torrelio.Tests
 					return b;
 				}
 				Button found = findButton(c, nameOrText);
+				if (found != null) {
+					return found;
+				}
+			}
+			return null;
+		}
+
+		private static Control findEditable(Control parent) {
+			foreach (Control c in parent.Controls) {
+				if (c.Visible && (c is TextBox || (c is ComboBox && ((ComboBox)c).DropDownStyle != ComboBoxStyle.DropDownList))) {
+					return c;
+				}
+				Control found = findEditable(c);
 				if (found != null) {
 					return found;
 				}
