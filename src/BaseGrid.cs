@@ -316,6 +316,24 @@ namespace torrelio
 			this.Rows[e.RowIndex].Cells[this.ChgFlgId].Value = "1";
 			raiseColumnEvent(e.RowIndex, e.ColumnIndex);
 		}
+		/// <summary>
+		/// 値が変わった行（コードで変えた場合も）を変更済みにします。フラグ列の変更は数えません。
+		/// 編集中のセルをコードで変えたときは編集中の表示も合わせます（Mono の EndEdit は編集中の表示を書き戻します）。
+		/// </summary>
+		protected override void OnCellValueChanged(DataGridViewCellEventArgs e) {
+			base.OnCellValueChanged(e);
+			if (e.RowIndex < 0 || e.ColumnIndex < 0) {
+				return;
+			}
+			DataGridViewCell cell = this.Rows[e.RowIndex].Cells[e.ColumnIndex];
+			if (cell == this.CurrentCell && this.EditingControl is TextBox && this.EditingControl.Text != BaseSimpleLogic.toText(cell.Value)) {
+				this.RefreshEdit();
+			}
+			string colId = this.Columns[e.ColumnIndex].Name;
+			if (colId != this.ChgFlgId && colId != this.RecFlgId && this.Columns.Contains(this.ChgFlgId)) {
+				this.Rows[e.RowIndex].Cells[this.ChgFlgId].Value = "1";
+			}
+		}
 		protected override void OnCellContentClick(DataGridViewCellEventArgs e) {
 			base.OnCellContentClick(e);
 			if (e.RowIndex >= 0 && this.Columns[e.ColumnIndex] is DataGridViewButtonColumn) {
@@ -336,6 +354,19 @@ namespace torrelio
 		protected override void OnCellDoubleClick(DataGridViewCellEventArgs e) {
 			base.OnCellDoubleClick(e);
 			if (e.RowIndex >= 0 && SelectRow != null) {
+				SelectRow(this, new SelectRowEventArgs());
+			}
+		}
+		/// <summary>
+		/// 編集中のセルのダブルクリックも行の選択です（EditOnEnter の一覧ではダブルクリックが編集中の表示に届きます）。
+		/// </summary>
+		protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e) {
+			base.OnEditingControlShowing(e);
+			e.Control.MouseDoubleClick -= editingControlDoubleClick;
+			e.Control.MouseDoubleClick += editingControlDoubleClick;
+		}
+		private void editingControlDoubleClick(object sender, MouseEventArgs e) {
+			if (SelectRow != null) {
 				SelectRow(this, new SelectRowEventArgs());
 			}
 		}
