@@ -52,7 +52,7 @@ namespace torrelio
 						this.logic.setSessionLocalString((string)entry.Key, (string)entry.Value);
 					}
 				}
-				this.logic.searchGrid("grdList");
+				this.logic.searchGridByScript("grdList", "search");
 			} catch (Exception ex) {
 				parseError(ex);
 			}

@@ -348,6 +348,12 @@ namespace torrelio
 			}
 			grid.loadRows(selectTable(fieldId, null));
 		}
+		/// <summary>
+		/// 指定のスクリプトで一覧の行を読み込みます（検索画面の search）。
+		/// </summary>
+		public void searchGridByScript(string fieldId, string scriptId) {
+			getGrid(fieldId).loadRows(selectTable(scriptId, null));
+		}
 		public void insertRow(string fieldId, int count) {
 			getGrid(fieldId).insertRows(count);
 		}
