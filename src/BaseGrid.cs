@@ -223,13 +223,6 @@ namespace torrelio
 			}
 			return values;
 		}
-		/// <summary>
-		/// セルに値を設定し、行を変更済みにします。
-		/// </summary>
-		public void setCellValue(int rowNo, string colId, string value) {
-			this.Rows[rowNo].Cells[colId].Value = value;
-			this.Rows[rowNo].Cells[this.ChgFlgId].Value = "1";
-		}
 		public int getMatchRowNo(string colId, string value) {
 			foreach (DataGridViewRow row in this.Rows) {
 				if (BaseSimpleLogic.toText(row.Cells[colId].Value).Equals(value)) {
@@ -295,7 +288,7 @@ namespace torrelio
 				this.EndEdit();
 				string date = CalendarButton.showCalendar(this.FindForm(), BaseSimpleLogic.toText(this.CurrentCell.Value));
 				if (date != null) {
-					setCellValue(rowNo, col.Name, date);
+					this.Rows[rowNo].Cells[col.Name].Value = date;
 					this.logic.setChangeFlg(true);
 				}
 			} else if (col is DataGridViewComboBoxColumn) {
@@ -332,7 +325,7 @@ namespace torrelio
 			}
 		}
 		/// <summary>
-		/// 利用者が値を変えた行を変更済みにし、列のイベントを発生させます。
+		/// 利用者が値を変えたとき、列のイベントを発生させます。
 		/// </summary>
 		protected override void OnCellEndEdit(DataGridViewCellEventArgs e) {
 			base.OnCellEndEdit(e);
@@ -345,8 +338,25 @@ namespace torrelio
 				return;
 			}
 			this.editStartValue = null;
-			this.Rows[e.RowIndex].Cells[this.ChgFlgId].Value = "1";
 			raiseColumnEvent(e.RowIndex, e.ColumnIndex);
+		}
+		/// <summary>
+		/// 値が変わった行（コードで変えた場合も）を変更済みにします。フラグ列の変更は数えません。
+		/// 編集中のセルをコードで変えたときは編集中の表示も合わせます（Mono の EndEdit は編集中の表示を書き戻します）。
+		/// </summary>
+		protected override void OnCellValueChanged(DataGridViewCellEventArgs e) {
+			base.OnCellValueChanged(e);
+			if (e.RowIndex < 0 || e.ColumnIndex < 0) {
+				return;
+			}
+			DataGridViewCell cell = this.Rows[e.RowIndex].Cells[e.ColumnIndex];
+			if (cell == this.CurrentCell && this.EditingControl is TextBox && this.EditingControl.Text != BaseSimpleLogic.toText(cell.Value)) {
+				this.RefreshEdit();
+			}
+			string colId = this.Columns[e.ColumnIndex].Name;
+			if (colId != this.ChgFlgId && colId != this.RecFlgId && this.Columns.Contains(this.ChgFlgId)) {
+				this.Rows[e.RowIndex].Cells[this.ChgFlgId].Value = "1";
+			}
 		}
 		protected override void OnCellContentClick(DataGridViewCellEventArgs e) {
 			base.OnCellContentClick(e);
@@ -368,6 +378,19 @@ namespace torrelio
 		protected override void OnCellDoubleClick(DataGridViewCellEventArgs e) {
 			base.OnCellDoubleClick(e);
 			if (e.RowIndex >= 0 && SelectRow != null) {
+				SelectRow(this, new SelectRowEventArgs());
+			}
+		}
+		/// <summary>
+		/// 編集中のセルのダブルクリックも行の選択です（EditOnEnter の一覧ではダブルクリックが編集中の表示に届きます）。
+		/// </summary>
+		protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e) {
+			base.OnEditingControlShowing(e);
+			e.Control.MouseDoubleClick -= editingControlDoubleClick;
+			e.Control.MouseDoubleClick += editingControlDoubleClick;
+		}
+		private void editingControlDoubleClick(object sender, MouseEventArgs e) {
+			if (SelectRow != null) {
 				SelectRow(this, new SelectRowEventArgs());
 			}
 		}

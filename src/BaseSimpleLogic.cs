@@ -377,7 +377,7 @@ namespace torrelio
 		}
 		public void setListFieldString(string gridFieldId, string colId, string value) {
 			BaseGrid grid = getGrid(gridFieldId);
-			grid.setCellValue(grid.getEventRowNo(), colId, value);
+			grid.Rows[grid.getEventRowNo()].Cells[colId].Value = value;
 			setChangeFlg(true);
 		}
 		/// <summary>

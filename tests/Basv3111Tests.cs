@@ -76,7 +76,7 @@ namespace torrelio.Tests
 		public void SaveFromBasv3111() {
 			this.form = Screen.Open("BASV3111", "shiji_no=00000001");
 			BaseGrid koutei = Screen.Get<BaseGrid>(this.form, "grdList_koutei");
-			koutei.setCellValue(0, "status", "9");
+			koutei.Rows[0].Cells["status"].Value = "9";
 			Screen.Logic(this.form).focusField("grdList");
 			Screen.Click(this.form, "btnSF05");
 			BaseGrid grid = Screen.Get<BaseGrid>(this.form, "grdList");
