@@ -103,7 +103,6 @@ namespace torrelio
 		/// 登録（F1）：ヘッダと各一覧の行を一つのトランザクションで保存します。
 		/// </summary>
 		public void regist() {
-			thisForm.Validate();
 			foreach (BaseGrid grid in getGrids(thisForm)) {
 				grid.EndEdit();
 			}

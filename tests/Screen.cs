@@ -138,17 +138,15 @@ namespace torrelio.Tests
 					waited = 0;
 					return;
 				}
-				if (answers.Count > 0) {
-					Button button = findButton(dialog, answers.Peek()[1]);
-					if (button != null) {
-						if (answers.Peek()[0] != null) {
-							findEditable(dialog).Text = answers.Peek()[0];
-						}
-						answers.Dequeue();
-						answered = dialog;
-						Shown.Add(dialog.Text);
-						button.PerformClick();
+				Button button = answers.Count > 0 ? findButton(dialog, answers.Peek()[1]) : null;
+				if (button != null) {
+					if (answers.Peek()[0] != null) {
+						findEditable(dialog).Text = answers.Peek()[0];
 					}
+					answers.Dequeue();
+					answered = dialog;
+					Shown.Add(dialog.Text);
+					button.PerformClick();
 				} else if (++waited > 30) {
 					answered = dialog;
 					Unexpected.Add(dialog.Text);
