@@ -7,33 +7,18 @@ namespace torrelio.Tests
 	/// <summary>
 	/// Issue 8: BASV3111, the instruction with its order's process list and the previous / next instruction.
 	/// </summary>
-	public class Basv3111Tests : IDisposable
+	public class Basv3111Tests : ScreenTest
 	{
-		private BaseForm form;
-
 		/// <summary>
 		/// In (jucyu_no, jucyu_row_no, shiji_no) order: 00000001 (J0001-1), 00000003 (J0001-1), 00000002 (J0001-2),
 		/// 00000004 (J0002-1); each with one process.
 		/// </summary>
 		public Basv3111Tests() {
-			Screen.ResetDatabase();
 			Screen.Exec("INSERT INTO shiji (shiji_no, jucyu_no, jucyu_row_no, suryo, sekkei_tan_cd, biko1) VALUES"
 				+ " ('00000001', 'J0001', 1, 10, 'T002', '設計メモ'), ('00000002', 'J0001', 2, 20, NULL, NULL),"
 				+ " ('00000003', 'J0001', 1, 30, NULL, NULL), ('00000004', 'J0002', 1, 40, NULL, NULL);"
 				+ "INSERT INTO shiji_koutei (shiji_no, seq_no, koutei_cd, kousu) VALUES"
 				+ " ('00000001', 1, '10', 1), ('00000002', 1, '20', 2), ('00000003', 1, '30', 3), ('00000004', 1, '40', 4)");
-		}
-
-		public void Dispose() {
-			if (this.form != null) {
-				this.form.Close();
-				this.form.Dispose();
-			}
-			Assert.Empty(Screen.Unexpected);
-		}
-
-		private string field(string id) {
-			return Screen.Logic(this.form).getFieldString(id);
 		}
 
 		private string processes() {

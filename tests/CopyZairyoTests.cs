@@ -7,24 +7,13 @@ namespace torrelio.Tests
 	/// <summary>
 	/// F7 / 流用: another instruction's materials copied into this one (issue 6).
 	/// </summary>
-	public class CopyZairyoTests : IDisposable
+	public class CopyZairyoTests : ScreenTest
 	{
-		private BaseForm form;
-
 		public CopyZairyoTests() {
-			Screen.ResetDatabase();
 			Screen.Exec("INSERT INTO shiji (shiji_no, jucyu_no, jucyu_row_no, suryo) VALUES ('00000001', 'J0001', 1, 10), ('00000002', 'J0001', 2, 3);"
 				+ "INSERT INTO shiji_zairyo (shiji_no, zairyo_kind, seq_no, hin_cd, set_su, suryo) VALUES"
 				+ " ('00000001', 1, 1, 'H001', 1.5, 15), ('00000001', 1, 2, 'H002', NULL, 7), ('00000001', 2, 1, 'H003', 2, 20),"
 				+ " ('00000002', 1, 1, 'H003', 1, 3)");
-		}
-
-		public void Dispose() {
-			if (this.form != null) {
-				this.form.Close();
-				this.form.Dispose();
-			}
-			Assert.Empty(Screen.Unexpected);
 		}
 
 		/// <summary>

@@ -9,21 +9,10 @@ namespace torrelio.Tests
 	/// <summary>
 	/// The file tabs: create the work folder, attach a file, delete a row, show a folder (issue 5).
 	/// </summary>
-	public class FileTabTests : IDisposable
+	public class FileTabTests : ScreenTest
 	{
-		private BaseForm form;
-
 		public FileTabTests() {
-			Screen.ResetDatabase();
 			Screen.Exec("INSERT INTO shiji (shiji_no, jucyu_no, jucyu_row_no, suryo) VALUES ('00000001', 'J0001', 1, 3)");
-		}
-
-		public void Dispose() {
-			if (this.form != null) {
-				this.form.Close();
-				this.form.Dispose();
-			}
-			Assert.Empty(Screen.Unexpected);
 		}
 
 		/// <summary>

@@ -8,26 +8,8 @@ namespace torrelio.Tests
 	/// Grid editing of BASV3110: row insert and delete (SF5 / SF6), the time check, the quantity calculations,
 	/// and the product search through BASV8010 (F3).
 	/// </summary>
-	public class GridEditTests : IDisposable
+	public class GridEditTests : ScreenTest
 	{
-		private BaseForm form;
-
-		public GridEditTests() {
-			Screen.ResetDatabase();
-		}
-
-		public void Dispose() {
-			if (this.form != null) {
-				this.form.Close();
-				this.form.Dispose();
-			}
-			Assert.Empty(Screen.Unexpected);
-		}
-
-		private BaseGrid grid(string id) {
-			return Screen.Get<BaseGrid>(this.form, id);
-		}
-
 		private static string cell(BaseGrid grid, int rowNo, string colId) {
 			return Convert.ToString(grid.Rows[rowNo].Cells[colId].Value);
 		}

@@ -7,26 +7,8 @@ namespace torrelio.Tests
 	/// <summary>
 	/// Opening BASV3110 / BASV3111 from an order line, and the code-table settings of initCustom.
 	/// </summary>
-	public class OpenScreenTests : IDisposable
+	public class OpenScreenTests : ScreenTest
 	{
-		private BaseForm form;
-
-		public OpenScreenTests() {
-			Screen.ResetDatabase();
-		}
-
-		public void Dispose() {
-			if (this.form != null) {
-				this.form.Close();
-				this.form.Dispose();
-			}
-			Assert.Empty(Screen.Unexpected);
-		}
-
-		private string field(string id) {
-			return Screen.Logic(this.form).getFieldString(id);
-		}
-
 		[Fact]
 		public void OrderLineFillsTheNewInstruction() {
 			this.form = Screen.Open("BASV3110", "jucyu_no=J0001", "jucyu_row_no=1");

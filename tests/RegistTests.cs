@@ -7,32 +7,10 @@ namespace torrelio.Tests
 	/// <summary>
 	/// Issue 3: open an instruction by its number, register it (F1), update its rows and delete it (SF10).
 	/// </summary>
-	public class RegistTests : IDisposable
+	public class RegistTests : ScreenTest
 	{
-		private BaseForm form;
-
-		public RegistTests() {
-			Screen.ResetDatabase();
-		}
-
-		public void Dispose() {
-			if (this.form != null) {
-				this.form.Close();
-				this.form.Dispose();
-			}
-			Assert.Empty(Screen.Unexpected);
-		}
-
-		private string field(string id) {
-			return Screen.Logic(this.form).getFieldString(id);
-		}
-
 		private string mode() {
 			return Screen.Get<Label>(this.form, "mode_disp").Text;
-		}
-
-		private BaseGrid grid(string id) {
-			return Screen.Get<BaseGrid>(this.form, id);
 		}
 
 		private string cell(string gridId, int row, string col) {

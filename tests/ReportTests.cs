@@ -8,25 +8,15 @@ namespace torrelio.Tests
 	/// <summary>
 	/// F2 prints the instruction sheet through the report stand-in; F4 shows the order's 送品 (issue 7).
 	/// </summary>
-	public class ReportTests : IDisposable
+	public class ReportTests : ScreenTest
 	{
 		private const string folder = "/tmp/torrelio-test/report";
-		private BaseForm form;
 
 		public ReportTests() {
-			Screen.ResetDatabase();
 			Screen.Exec("INSERT INTO shiji (shiji_no, jucyu_no, jucyu_row_no, suryo) VALUES ('00000001', 'J0001', 1, 3)");
 			if (Directory.Exists(folder)) {
 				Directory.Delete(folder, true);
 			}
-		}
-
-		public void Dispose() {
-			if (this.form != null) {
-				this.form.Close();
-				this.form.Dispose();
-			}
-			Assert.Empty(Screen.Unexpected);
 		}
 
 		private static string[] reports() {
