@@ -313,13 +313,13 @@ namespace torrelio
 			this.setGroupVisible("uri-v-syt", "1".Equals(CodeUtil.getName("99", "uri-v-hsyt")) || "1".Equals(CodeUtil.getName("99", "uri-v-msyt")));
 			TabControl tabHead = (TabControl)thisForm.getControl("tab_head");
 			TabControl tabZairyo = (TabControl)thisForm.getControl("tab_zairyo");
-			if (hideFileView) {
+			if (hideFileView && tabHead != null) {
 				tabHead.TabPages.Remove((TabPage)thisForm.getControl("tab_fileView0"));
 				tabHead.TabPages.Remove((TabPage)thisForm.getControl("tab_fileView1"));
 				tabHead.TabPages.Remove((TabPage)thisForm.getControl("tab_fileView2"));
 				tabHead.TabPages.Remove((TabPage)thisForm.getControl("tab_fileView3"));
 			}
-			if (hideTabS2) {
+			if (hideTabS2 && tabZairyo != null) {
 				tabZairyo.TabPages.Remove((TabPage)thisForm.getControl("tab_s2"));
 			}
 			this.setFieldVisible("btnF04", "1".Equals(CodeUtil.getName("99", "uri-sohin")));

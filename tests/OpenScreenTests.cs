@@ -65,6 +65,16 @@ namespace torrelio.Tests
 		}
 
 		[Fact]
+		public void Basv3111OpensWithTheTabSettingsOn() {
+			Screen.Exec("update code set koumoku3 = '1', koumoku5 = '1' where kbn = '99' and code = 'seisan-ju'");
+			this.form = Screen.Open("BASV3111", "jucyu_no=J0001", "jucyu_row_no=1");
+			Assert.Equal("新規", Screen.Get<Label>(this.form, "mode_disp").Text);
+			Assert.Equal(DateTime.Today.ToString("yyyy/MM/dd"), field("input_ymd"));
+			Assert.Equal("株式会社サンプル商事", field("tok_nm"));
+			Assert.True(Screen.Get<Control>(this.form, "btnF04").Visible);
+		}
+
+		[Fact]
 		public void GroupsFieldsAndTitlesFollowTheirFlags() {
 			Screen.Exec("update code set koumoku2 = '1' where kbn = '99' and code = 'seisan-ju';"
 				+ "update code set name = '1' where kbn = '99' and code in ('sei-nv-mw', 'ncpz-v3110');"
