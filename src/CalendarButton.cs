@@ -35,6 +35,8 @@ namespace torrelio
 			using (Form dlg = new Form()) {
 				MonthCalendar cal = new MonthCalendar();
 				cal.MaxSelectionCount = 1;
+				// Mono は既定の 8.25pt では曜日と日付を描かないため、大きめのフォントにします。
+				cal.Font = new Font(cal.Font.FontFamily, 11f);
 				cal.Location = new Point(8, 8);
 				DateTime start;
 				if (DateTime.TryParseExact(current, "yyyy/MM/dd", CultureInfo.InvariantCulture, DateTimeStyles.None, out start)

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -117,12 +119,37 @@ namespace torrelio.Tests
 		}
 
 		[Fact]
-		public void CalendarButtonPutsThePickedDateIntoItsField() {
+		public void CalendarButtonShowsTheDaysAndPutsThePickedDateIntoItsField() {
 			this.form = Screen.Open("BASV3110");
 			CalendarButton button = Screen.Get<CalendarButton>(this.form, "calendarButton3");
 			button.LinkControl.Text = "";
-			Screen.Answer("btnOk");
+			int dark = -1;
+			Timer look = new Timer();
+			look.Interval = 50;
+			look.Tick += (s, e) => {
+				foreach (Form dialog in Application.OpenForms) {
+					MonthCalendar cal = dialog.Modal ? dialog.Controls.OfType<MonthCalendar>().FirstOrDefault() : null;
+					if (cal != null && dark < 0) {
+						// The days' rows of the calendar, drawn as on the screen: their numbers are dark pixels.
+						using (Bitmap image = new Bitmap(cal.Width, cal.Height)) {
+							cal.DrawToBitmap(image, new Rectangle(0, 0, cal.Width, cal.Height));
+							dark = 0;
+							for (int x = 0; x < image.Width; x++) {
+								for (int y = image.Height / 3; y < image.Height * 3 / 4; y++) {
+									Color pixel = image.GetPixel(x, y);
+									dark += pixel.R + pixel.G + pixel.B < 200 ? 1 : 0;
+								}
+							}
+						}
+						look.Stop();
+						((Button)dialog.AcceptButton).PerformClick();
+						break;
+					}
+				}
+			};
+			look.Start();
 			button.PerformClick();
+			Assert.True(dark > 100, "dark pixels in the days: " + dark);
 			Assert.Equal(DateTime.Today.ToString("yyyy/MM/dd"), button.LinkControl.Text);
 		}
 
