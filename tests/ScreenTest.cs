@@ -4,7 +4,8 @@ using Xunit;
 namespace torrelio.Tests
 {
 	/// <summary>
-	/// A test over a freshly loaded database, with the screen it opens closed afterwards and no dialog left unanswered.
+	/// A test over a freshly loaded database, with the screen it opens closed afterwards, the database loaded again
+	/// (as db/setup.sh leaves it, for the README's start) and no dialog left unanswered.
 	/// </summary>
 	public abstract class ScreenTest : IDisposable
 	{
@@ -19,6 +20,7 @@ namespace torrelio.Tests
 				this.form.Close();
 				this.form.Dispose();
 			}
+			Screen.ResetDatabase();
 			Assert.Empty(Screen.Unexpected);
 		}
 
