@@ -20,10 +20,15 @@ if [ -z "$VER" ]; then
 	pg_createcluster "$VER" main
 fi
 
-# start only when not running (start exits 2 when it already runs)
-if ! pg_ctlcluster "$VER" main status >/dev/null 2>&1; then
-	pg_ctlcluster "$VER" main start
+# start unless it takes connections (start exits 2 when it already runs, and removes
+# a postmaster.pid that a killed server left), then wait until it takes them
+if ! pg_isready -q -h 127.0.0.1 -p 5432; then
+	pg_ctlcluster "$VER" main start || [ $? -eq 2 ]
 fi
+for _ in $(seq 30); do
+	pg_isready -q -h 127.0.0.1 -p 5432 && break
+	sleep 1
+done
 
 as_postgres() {
 	(cd / && runuser -u postgres -- psql -v ON_ERROR_STOP=1 -d postgres -tA "$@")
