@@ -76,9 +76,10 @@ namespace torrelio
 				isTran = true;
 				// リストに新規作成
 				bool sts = oList.saveBind(this);
-				// If the grid save fails, the method returns inside the try without committing.
-				// The file-kind update is then skipped.
+				// If the grid save fails, the transaction is rolled back and the file-kind update is skipped.
 				if (!sts) {
+					isTran = false;
+					this.rollbackTran();
 					return;
 				}
 				// ファイルを更新
