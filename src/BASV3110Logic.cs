@@ -663,7 +663,11 @@ namespace torrelio
 				// server-side copy runs. On failure it is rolled back and the copy does not
 				// happen.
 				foreach (string fieldId in fieldIdAry) {
-					((BaseGrid)thisForm.getControl(fieldId)).saveBind(this);
+					if (!((BaseGrid)thisForm.getControl(fieldId)).saveBind(this)) {
+						isTran = false;
+						this.rollbackTran();
+						return;
+					}
 				}
 				this.commitTran();
 				isTran = false;
