@@ -1059,10 +1059,10 @@ namespace torrelio
             this.baseLabel41.Size = new System.Drawing.Size(87, 15);
             this.baseLabel41.TabIndex = 10395;
             this.baseLabel41.Text = "納　　　期";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeProcessAndFileTabs();
+            this.InitializeScanAndDesignNotesTabs();
+            this.InitializeOrderAndMaterialTabs();
+            this.InitializeHeaderAndForm();
         }
 
         #endregion

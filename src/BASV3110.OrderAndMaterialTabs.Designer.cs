@@ -4,7 +4,7 @@ namespace torrelio
 {
 		partial class BASV3110
 		{
-			private void InitializeComponentPart4()
+			private void InitializeOrderAndMaterialTabs()
 			{
 				System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
 				System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -14,7 +14,7 @@ namespace torrelio {
         /// <summary>
         /// Both reuse buttons share btnF07_Click; the last SetChildIndex call ends frontmost.
         /// </summary>
-        private void InitializeComponentPart5() {
+        private void InitializeHeaderAndForm() {
             this.lbl_s2listCount.TabIndex = 10314;
             this.lbl_s2listCount.Text = "0";
             this.lbl_s2listCount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
