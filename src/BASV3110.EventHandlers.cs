@@ -24,7 +24,7 @@ namespace torrelio
 		}
 
 		//ディスパッチ処理
-		void BASV3010_Dispatch(object sender, torrelio.DispatchEventArgs e)
+		void BASV3110_Dispatch(object sender, torrelio.DispatchEventArgs e)
 		{
 			// The dispatch parameters are passed through unchanged. Any exception goes to
 			// parseError instead of leaving the event handler.

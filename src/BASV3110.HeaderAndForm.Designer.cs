@@ -763,7 +763,7 @@ namespace torrelio {
             this.Controls.Add(this.baseLabel1);
             this.Name = "BASV3110";
             this.Text = "製造指示";
-            this.Dispatch += new torrelio.BaseForm.DispatchEventHandler(this.BASV3010_Dispatch);
+            this.Dispatch += new torrelio.BaseForm.DispatchEventHandler(this.BASV3110_Dispatch);
             this.Controls.SetChildIndex(this.mode_disp, 0);
             this.Controls.SetChildIndex(this.baseLabel1, 0);
             this.Controls.SetChildIndex(this.calendarButton1, 0);

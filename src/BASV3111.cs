@@ -98,7 +98,7 @@ namespace torrelio
         /// Wired to the form's Dispatch event in InitializeComponent. Renaming it means changing
         /// that subscription too. The whole paramAry is passed through unchanged.
         /// </summary>
-        private void BASV3010_Dispatch(object sender, DispatchEventArgs e)
+        private void BASV3111_Dispatch(object sender, DispatchEventArgs e)
         {
             // Every handler here follows the same pattern. Any exception goes to parseError
             // instead of leaving the event, so one failed action does not end the UI loop.
@@ -2571,7 +2571,7 @@ namespace torrelio
             this.Controls.Add(this.baseLabel11);
             this.Name = "BASV3111";
             this.Text = "製造指示";
-            this.Dispatch += new torrelio.BaseForm.DispatchEventHandler(this.BASV3010_Dispatch);
+            this.Dispatch += new torrelio.BaseForm.DispatchEventHandler(this.BASV3111_Dispatch);
             this.Controls.SetChildIndex(this.baseLabel11, 0);
             this.Controls.SetChildIndex(this.jucyu_no, 0);
             this.Controls.SetChildIndex(this.mode_disp, 0);
