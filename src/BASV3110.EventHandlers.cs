@@ -69,7 +69,7 @@ namespace torrelio
 			// taken from the event. grdList_s2 uses the same call.
 			try
 			{
-				((BaseSimpleLogic)logic).searchGridItem(e.FieldId,e.ColId, e.SearchId, e.EventId);
+				logic.searchGridItem(e.FieldId,e.ColId, e.SearchId, e.EventId);
 			}
 			catch (Exception ex)
 			{
@@ -92,15 +92,15 @@ namespace torrelio
 				string objectName = getLastObject();
 				if ("grdList".Equals(objectName))
 				{
-					((BaseSimpleLogic)logic).insertRow("grdList", 1);
-					((BaseSimpleLogic)logic).focusField("grdList");
-					((BaseSimpleLogic)logic).setChangeFlg(true);
+					logic.insertRow("grdList", 1);
+					logic.focusField("grdList");
+					logic.setChangeFlg(true);
 				}
 				else if ("grdList_s".Equals(objectName))
 				{
-					((BaseSimpleLogic)logic).insertRow("grdList_s", 1);
-					((BaseSimpleLogic)logic).focusField("grdList_s");
-					((BaseSimpleLogic)logic).setChangeFlg(true);
+					logic.insertRow("grdList_s", 1);
+					logic.focusField("grdList_s");
+					logic.setChangeFlg(true);
 				}
 			}
 			catch (Exception ex)
@@ -126,54 +126,54 @@ namespace torrelio
 				string objectName = base.getLastObject();
 				if ("grdList".Equals(objectName))
 				{
-					((BaseSimpleLogic)logic).deleteSelectedRow("grdList", true);
-					((BaseSimpleLogic)logic).checkFormEvent("delete_row");
+					logic.deleteSelectedRow("grdList", true);
+					logic.checkFormEvent("delete_row");
 					// Focus is put back on the same grid after the delete, before the change flag
 					// is set, so the user keeps working in the list they edited.
 					this.focusObject("grdList");
-					((BaseSimpleLogic)logic).setChangeFlg(true);
+					logic.setChangeFlg(true);
 				}
 				else if ("grdList_s".Equals(objectName))
 				{
-					((BaseSimpleLogic)logic).deleteSelectedRow("grdList_s", true);
-					((BaseSimpleLogic)logic).checkFormEvent("delete_row_s");
+					logic.deleteSelectedRow("grdList_s", true);
+					logic.checkFormEvent("delete_row_s");
 					this.focusObject("grdList_s");
-					((BaseSimpleLogic)logic).setChangeFlg(true);
+					logic.setChangeFlg(true);
 				}
 				else if ("grdList_s2".Equals(objectName))
 				{
-					((BaseSimpleLogic)logic).deleteSelectedRow("grdList_s2", true);
-					((BaseSimpleLogic)logic).checkFormEvent("delete_row_s2");
+					logic.deleteSelectedRow("grdList_s2", true);
+					logic.checkFormEvent("delete_row_s2");
 					this.focusObject("grdList_s2");
-					((BaseSimpleLogic)logic).setChangeFlg(true);
+					logic.setChangeFlg(true);
 				}
 				else if ("grdList_f".Equals(objectName))
 				{
-					((BaseSimpleLogic)logic).deleteSelectedRow("grdList_f", true);
-					((BaseSimpleLogic)logic).checkFormEvent("delete_row_f");
+					logic.deleteSelectedRow("grdList_f", true);
+					logic.checkFormEvent("delete_row_f");
 					this.focusObject("grdList_f");
-					((BaseSimpleLogic)logic).setChangeFlg(true);
+					logic.setChangeFlg(true);
 				}
 				else if ("grdList_f2".Equals(objectName))
 				{
-					((BaseSimpleLogic)logic).deleteSelectedRow("grdList_f2", true);
-					((BaseSimpleLogic)logic).checkFormEvent("delete_row_f2");
+					logic.deleteSelectedRow("grdList_f2", true);
+					logic.checkFormEvent("delete_row_f2");
 					this.focusObject("grdList_f2");
-					((BaseSimpleLogic)logic).setChangeFlg(true);
+					logic.setChangeFlg(true);
 				}
 				else if ("grdList_f3".Equals(objectName))
 				{
-					((BaseSimpleLogic)logic).deleteSelectedRow("grdList_f3", true);
-					((BaseSimpleLogic)logic).checkFormEvent("delete_row_f3");
+					logic.deleteSelectedRow("grdList_f3", true);
+					logic.checkFormEvent("delete_row_f3");
 					this.focusObject("grdList_f3");
-					((BaseSimpleLogic)logic).setChangeFlg(true);
+					logic.setChangeFlg(true);
 				}
 				else if ("grdList_f4".Equals(objectName))
 				{
-					((BaseSimpleLogic)logic).deleteSelectedRow("grdList_f4", true);
-					((BaseSimpleLogic)logic).checkFormEvent("delete_row_f4");
+					logic.deleteSelectedRow("grdList_f4", true);
+					logic.checkFormEvent("delete_row_f4");
 					this.focusObject("grdList_f4");
-					((BaseSimpleLogic)logic).setChangeFlg(true);
+					logic.setChangeFlg(true);
 				}
 			}
 			catch (Exception ex)
@@ -573,7 +573,7 @@ namespace torrelio
 		{
 			try
 			{
-				((BaseSimpleLogic)logic).searchGridItem(e.FieldId, e.ColId, e.SearchId, e.EventId);
+				logic.searchGridItem(e.FieldId, e.ColId, e.SearchId, e.EventId);
 			}
 			catch (Exception ex)
 			{

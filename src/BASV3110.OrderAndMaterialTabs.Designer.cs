@@ -9,7 +9,6 @@ namespace torrelio
 				System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
 				System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
 				System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle9 = new System.Windows.Forms.DataGridViewCellStyle();
-				System.Windows.Forms.DataGridViewColumn[] columns;
 				// 
 				// baseLabel21
 				// 
@@ -714,10 +713,9 @@ namespace torrelio
 				this.grdList_s.ColorManualFlg = false;
 				this.grdList_s.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Sunken;
 				this.grdList_s.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-				columns = new System.Windows.Forms.DataGridViewColumn[] {
+				this.grdList_s.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.ddoutou_kbn,
-            this.dkbn_naiyo};
-				this.grdList_s.Columns.AddRange(columns);
+            this.dkbn_naiyo});
 				this.grdList_s.ConfigFormId = "";
 				this.grdList_s.CountObject = this.lbl_slistCount;
 				this.grdList_s.DeleteInsertMode = true;
@@ -936,10 +934,9 @@ namespace torrelio
 				this.grdList_s2.ColorManualFlg = false;
 				this.grdList_s2.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Sunken;
 				this.grdList_s2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
-				columns = new System.Windows.Forms.DataGridViewColumn[] {
+				this.grdList_s2.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewTextBoxColumn11,
-            this.dataGridViewTextBoxColumn12};
-				this.grdList_s2.Columns.AddRange(columns);
+            this.dataGridViewTextBoxColumn12});
 				this.grdList_s2.ConfigFormId = "";
 				this.grdList_s2.CountObject = this.lbl_s2listCount;
 				dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
