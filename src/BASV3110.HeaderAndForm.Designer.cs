@@ -1,11 +1,3 @@
-using System;
-using System.Drawing;
-using System.IO;
-using System.IO.Compression;
-using System.Security;
-using System.Windows.Forms;
-using ControlUtil;
-
 namespace torrelio {
     /// <summary>
     ///指示登録

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace torrelio
 {
 		partial class BASV3110
