@@ -5,7 +5,7 @@ using Xunit;
 namespace torrelio.Tests
 {
 	/// <summary>
-	/// Issue 8: BASV3111, the instruction with its order's process list and the previous / next instruction.
+	/// BASV3111, the instruction with its order's process list and the previous / next instruction.
 	/// </summary>
 	public class Basv3111Tests : ScreenTest
 	{

@@ -5,7 +5,7 @@ using Xunit;
 namespace torrelio.Tests
 {
 	/// <summary>
-	/// F7 / 流用: another instruction's materials copied into this one (issue 6).
+	/// F7 / 流用: another instruction's materials copied into this one.
 	/// </summary>
 	public class CopyZairyoTests : ScreenTest
 	{

@@ -7,7 +7,7 @@ using Xunit;
 namespace torrelio.Tests
 {
 	/// <summary>
-	/// The file tabs: create the work folder, attach a file, delete a row, show a folder (issue 5).
+	/// The file tabs: create the work folder, attach a file, delete a row, show a folder.
 	/// </summary>
 	public class FileTabTests : ScreenTest
 	{

@@ -5,7 +5,7 @@ using Xunit;
 namespace torrelio.Tests
 {
 	/// <summary>
-	/// Issue 3: open an instruction by its number, register it (F1), update its rows and delete it (SF10).
+	/// Open an instruction by its number, register it (F1), update its rows and delete it (SF10).
 	/// </summary>
 	public class RegistTests : ScreenTest
 	{

@@ -6,7 +6,7 @@ using Xunit;
 namespace torrelio.Tests
 {
 	/// <summary>
-	/// F2 prints the instruction sheet through the report stand-in; F4 shows the order's 送品 (issue 7).
+	/// F2 prints the instruction sheet through the report stand-in; F4 shows the order's 送品.
 	/// </summary>
 	public class ReportTests : ScreenTest
 	{
