@@ -18,7 +18,7 @@ namespace torrelio
       // この呼び出しは Windows Form デザイナに必要です。
       InitializeComponent();
 			// The logic object is created after InitializeComponent, so the controls it works on
-			// already exist. Every handler below casts it to BASV3110Logic or BaseSimpleLogic.
+			// already exist. The handlers below cast it to BASV3110Logic for this screen's own methods.
 			logic = new BASV3110Logic(this);
 		}
 
